@@ -8,6 +8,7 @@ namespace Melmedex.SolverManager.Proxies.VelmeTo
     {
         public VelmeToProxy()
         {
+            this.name = "VelmeTo";
             this.capabilities = new VelmeToCapabilities();
         }
         public override void Load(SMCAERep caeRep, bool local)
